@@ -33,8 +33,8 @@ namespace KeysTool
             }
             else
             {
-                // GetDataPath ends in a backslash, so the relative folder is appended directly.
-                KeyForm.pMainWin.Save (GetDataPath () + @"UserData\InputMapper\" + textBoxFileName.Text);
+                // The relative folder is joined to GetDataPath with the system's separator.
+                KeyForm.pMainWin.Save (Path.Combine (GetDataPath (), "UserData", "InputMapper", textBoxFileName.Text));
             }
         }
         /// <summary>
@@ -64,7 +64,7 @@ namespace KeysTool
                     {
                         try
                         {
-                            KeyForm.pMainWin.Save (file.SelectedPath + @"\" + textBoxFileName.Text);
+                            KeyForm.pMainWin.Save (Path.Combine (file.SelectedPath, textBoxFileName.Text));
                         }
                         catch (Exception ex) { throw ex; }
                     }
@@ -84,7 +84,7 @@ namespace KeysTool
             img.ImageSize = new Size (48, 48);
             img.ColorDepth = ColorDepth.Depth32Bit;
             listViewApp.LargeImageList = img;
-            string strApp = GetDataPath () + @"UserData\Gadget\apps.json";
+            string strApp = Path.Combine (GetDataPath (), "UserData", "Gadget", "apps.json");
             if (!File.Exists (strApp))
             {
                 listViewApp.Visible = false;
@@ -133,9 +133,9 @@ namespace KeysTool
                             && strImg != "com.bluestacks.help.png" && strImg != "com.bluestacks.appmart.com.bluestacks.appmart.MarketPageGrid.png"
                             && strImg != "me.onemobile.android.me.onemobile.android.MainPagerActivity.png" && strImg != "com.bluestacks.spotlight.com.bluestacks.spotlight.Splash_.png")
                         {
-                            if (!File.Exists (GetDataPath () + @"UserData\Gadget\" + strImg))
+                            if (!File.Exists (Path.Combine (GetDataPath (), "UserData", "Gadget", strImg)))
                                 break;
-                            img.Images.Add (Image.FromFile (GetDataPath () + @"UserData\Gadget\" + strImg));
+                            img.Images.Add (Image.FromFile (Path.Combine (GetDataPath (), "UserData", "Gadget", strImg)));
                             listViewApp.Items.Add (strApkName, strName, i);
                             // i advances only when an icon is added, so it stays the item's index
                             // in img.

@@ -1,0 +1,133 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using KeysTool;
+using Xunit;
+
+// The jobs of the main window and its two dialogs, driven through their own controls.
+// The forms share KeyForm.pMainWin and the working folder, so the tests run one by one.
+public class JobTests : IDisposable
+{
+    readonly string oldDir = Environment.CurrentDirectory;
+    readonly string dir = Path.Combine (Path.GetTempPath (), Path.GetRandomFileName ());
+
+    public JobTests ()
+    {
+        Directory.CreateDirectory (dir);
+        Environment.CurrentDirectory = dir;
+    }
+
+    public void Dispose ()
+    {
+        Environment.CurrentDirectory = oldDir;
+        Directory.Delete (dir, true);
+    }
+
+    static T Field<T> (object form, string name)
+    {
+        return (T) form.GetType ().GetField (name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue (form);
+    }
+
+    // Clicks a main window button that opens a modal dialog, works the dialog once it is
+    // open, then closes it.
+    static void WithDialog<T> (KeyForm main, string button, Action<T> work) where T : Form
+    {
+        EventHandler idle = null;
+        idle = delegate
+        {
+            Application.Idle -= idle;
+            T dialog = Application.OpenForms.OfType<T> ().Single ();
+            work (dialog);
+            dialog.Close ();
+        };
+        Application.Idle += idle;
+        Field<Button> (main, button).PerformClick ();
+    }
+
+    static KeyForm ShowMain ()
+    {
+        KeyForm main = new KeyForm ();
+        main.Show ();
+        return main;
+    }
+
+    [Fact]
+    public void TiltComboThenKeyAddsBinding ()
+    {
+        using (KeyForm main = ShowMain ())
+        {
+            WithDialog<TiltWindows> (main, "buTilt", tilt =>
+            {
+                Field<ComboBox> (tilt, "comboBoxAngle1").SelectedIndex = 3;
+                Field<ToolStripMenuItem> (tilt, "aToolStripMenuItem").PerformClick ();
+                Field<ComboBox> (tilt, "comboBoxAngle3").SelectedIndex = 6;
+                Field<ToolStripMenuItem> (tilt, "upToolStripMenuItem").PerformClick ();
+                Field<ComboBox> (tilt, "comboBoxAngle2").SelectedIndex = 2;
+                Field<ToolStripMenuItem> (tilt, "toolStripMenuItem11").PerformClick ();
+                Field<ComboBox> (tilt, "comboBoxAngle4").SelectedIndex = 4;
+                Field<ToolStripMenuItem> (tilt, "enterToolStripMenuItem").PerformClick ();
+            });
+            Assert.Equal (new[] { "A = Tilt -15 0", "Up = Tilt 0 30", "0 = Tilt 10 0", "Enter = Tilt 0 -20" },
+                Field<ListBox> (main, "listBoxKeys").Items.Cast<string> ());
+        }
+    }
+
+    [Fact]
+    public void SaveIntoEmulatorWritesCfg ()
+    {
+        Directory.CreateDirectory (Path.Combine ("UserData", "InputMapper"));
+        using (KeyForm main = ShowMain ())
+        {
+            main.AddT ("A", -15, 0);
+            main.AddT ("Up", 0, 30);
+            WithDialog<SaveCFG> (main, "buSave", save =>
+            {
+                Field<TextBox> (save, "textBoxFileName").Text = "game.cfg";
+                Field<Button> (save, "buInToBS").PerformClick ();
+            });
+        }
+        Assert.Equal (new[] { "[keyboard]", "A = Tilt -15 0", "Up = Tilt 0 30" },
+            File.ReadAllLines (Path.Combine (dir, "UserData", "InputMapper", "game.cfg")));
+    }
+
+    [Fact]
+    public void AppListShowsAppsAndSuggestsName ()
+    {
+        string gadget = Directory.CreateDirectory (Path.Combine ("UserData", "Gadget")).FullName;
+        File.WriteAllText (Path.Combine (gadget, "apps.json"),
+            "[{\"img\": \"com.x.run.com.x.run.Main.png\", \"name\": \"Run\"}, "
+            + "{\"img\": \"com.bluestacks.help.png\", \"name\": \"Help\"}, "
+            + "{\"img\": \"org.y.jump.org.y.jump.Start.png\", \"name\": \"Jump\"}]");
+        foreach (string icon in new[] { "com.x.run.com.x.run.Main.png", "org.y.jump.org.y.jump.Start.png", "com.bluestacks.help.png" })
+            using (Bitmap bmp = new Bitmap (48, 48))
+                bmp.Save (Path.Combine (gadget, icon));
+
+        using (SaveCFG save = new SaveCFG ())
+        {
+            save.Show ();
+            ListView list = Field<ListView> (save, "listViewApp");
+            Assert.Equal (new[] { "com.x.run.com.x.run.Main|Run", "org.y.jump.org.y.jump.Start|Jump" },
+                list.Items.Cast<ListViewItem> ().Select (item => item.Name + "|" + item.Text));
+
+            list.Items[1].Selected = true;
+            typeof (SaveCFG).GetMethod ("listViewApp_MouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke (save, new object[] { list, new MouseEventArgs (MouseButtons.Left, 1, 0, 0, 0) });
+            Assert.Equal ("org.y.jump.cfg", Field<TextBox> (save, "textBoxFileName").Text);
+        }
+    }
+
+    [Fact]
+    public void AppListWithoutAppsJsonIsHidden ()
+    {
+        using (SaveCFG save = new SaveCFG ())
+        {
+            int height = save.Height;
+            save.Show ();
+            Assert.False (Field<ListView> (save, "listViewApp").Visible);
+            Assert.Equal (height - 337, save.Height);
+        }
+    }
+}
