@@ -134,7 +134,7 @@ namespace KeysTool
                             && strImg != "me.onemobile.android.me.onemobile.android.MainPagerActivity.png" && strImg != "com.bluestacks.spotlight.com.bluestacks.spotlight.Splash_.png")
                         {
                             if (!File.Exists (Path.Combine (GetDataPath (), "UserData", "Gadget", strImg)))
-                                break;
+                                continue;
                             img.Images.Add (Image.FromFile (Path.Combine (GetDataPath (), "UserData", "Gadget", strImg)));
                             listViewApp.Items.Add (strApkName, strName, i);
                             // i advances only when an icon is added, so it stays the item's index
@@ -220,9 +220,9 @@ namespace KeysTool
             {
                 string strName = listViewApp.SelectedItems[0].Name;
                 // Suggests a file name from the item key. For "com.a.b.com.a.b.Main", strSign is
-                // ".com", found at 7, giving "com.a.b.cfg". With no later occurrence the text box
-                // is left unchanged.
-                string strSign = "." + strName.Remove (strName.IndexOf ("."));
+                // ".com", found at 7, giving "com.a.b.cfg". With no dot or no later occurrence the
+                // text box is left unchanged.
+                string strSign = "." + strName.Split ('.')[0];
                 if (strName.IndexOf (strSign) > 0)
                 {
                     textBoxFileName.Text = strName.Remove (strName.IndexOf (strSign)) + ".cfg";

@@ -70,6 +70,10 @@ namespace KeysTool
         /// is non-zero.
         /// </summary>
         int x = 0, y = 0;
+        /// <summary>
+        /// True while Load sets the combos, so that their handlers open no menu.
+        /// </summary>
+        bool bLoading = false;
         private IContainer components = null;
         public TiltWindows()
         {
@@ -112,9 +116,11 @@ namespace KeysTool
             // Clearing y keeps the binding on one axis. Without it, a value left by the top or
             // bottom combo would be sent together with this x.
             y = 0;
-            // The menu opens at the cursor so the key is picked right after the angle. The menu
-            // handlers read x and y when clicked, not when this call is made.
-            contextMenuStrip2.Show(Control.MousePosition);
+            // The menu opens at the cursor so the key is picked right after the angle, but not
+            // while Load sets the combos. The menu handlers read x and y when clicked, not when
+            // this call is made.
+            if (!bLoading)
+                contextMenuStrip2.Show(Control.MousePosition);
         }
 
         /// <summary>
@@ -147,7 +153,8 @@ namespace KeysTool
                     break;
             }
             x = 0;
-            contextMenuStrip2.Show(Control.MousePosition);
+            if (!bLoading)
+                contextMenuStrip2.Show(Control.MousePosition);
         }
 
         /// <summary>
@@ -180,7 +187,8 @@ namespace KeysTool
                     break;
             }
             y = 0;
-            contextMenuStrip2.Show(Control.MousePosition);
+            if (!bLoading)
+                contextMenuStrip2.Show(Control.MousePosition);
         }
 
         /// <summary>
@@ -213,19 +221,22 @@ namespace KeysTool
                     break;
             }
             x = 0;
-            contextMenuStrip2.Show(Control.MousePosition);
+            if (!bLoading)
+                contextMenuStrip2.Show(Control.MousePosition);
         }
 
         /// <summary>
         /// Each assignment moves a combo from index -1 to 0, which raises SelectedIndexChanged. All
-        /// four handlers therefore run here and leave x and y at 0.
+        /// four handlers therefore run here and leave x and y at 0, without opening the menu.
         /// </summary>
         private void TiltWindows_Load(object sender, EventArgs e)
         {
+            bLoading = true;
             comboBoxAngle1.SelectedIndex = 0;
             comboBoxAngle2.SelectedIndex = 0;
             comboBoxAngle3.SelectedIndex = 0;
             comboBoxAngle4.SelectedIndex = 0;
+            bLoading = false;
         }
 
         /// <summary>

@@ -57,10 +57,12 @@ public class JobTests : IDisposable
     [Fact]
     public void TiltComboThenKeyAddsBinding ()
     {
+        bool menuOnLoad = true;
         using (KeyForm main = ShowMain ())
         {
             WithDialog<TiltWindows> (main, "buTilt", tilt =>
             {
+                menuOnLoad = Field<ContextMenuStrip> (tilt, "contextMenuStrip2").Visible;
                 Field<ComboBox> (tilt, "comboBoxAngle1").SelectedIndex = 3;
                 Field<ToolStripMenuItem> (tilt, "aToolStripMenuItem").PerformClick ();
                 Field<ComboBox> (tilt, "comboBoxAngle3").SelectedIndex = 6;
@@ -70,6 +72,7 @@ public class JobTests : IDisposable
                 Field<ComboBox> (tilt, "comboBoxAngle4").SelectedIndex = 4;
                 Field<ToolStripMenuItem> (tilt, "enterToolStripMenuItem").PerformClick ();
             });
+            Assert.False (menuOnLoad);
             Assert.Equal (new[] { "A = Tilt -15 0", "Up = Tilt 0 30", "0 = Tilt 10 0", "Enter = Tilt 0 -20" },
                 Field<ListBox> (main, "listBoxKeys").Items.Cast<string> ());
         }
@@ -100,8 +103,9 @@ public class JobTests : IDisposable
         File.WriteAllText (Path.Combine (gadget, "apps.json"),
             "[{\"img\": \"com.x.run.com.x.run.Main.png\", \"name\": \"Run\"}, "
             + "{\"img\": \"com.bluestacks.help.png\", \"name\": \"Help\"}, "
-            + "{\"img\": \"org.y.jump.org.y.jump.Start.png\", \"name\": \"Jump\"}]");
-        foreach (string icon in new[] { "com.x.run.com.x.run.Main.png", "org.y.jump.org.y.jump.Start.png", "com.bluestacks.help.png" })
+            + "{\"img\": \"org.y.jump.org.y.jump.Start.png\", \"name\": \"Jump\"}, "
+            + "{\"img\": \"game.png\", \"name\": \"Game\"}]");
+        foreach (string icon in new[] { "com.x.run.com.x.run.Main.png", "org.y.jump.org.y.jump.Start.png", "com.bluestacks.help.png", "game.png" })
             using (Bitmap bmp = new Bitmap (48, 48))
                 bmp.Save (Path.Combine (gadget, icon));
 
@@ -109,13 +113,18 @@ public class JobTests : IDisposable
         {
             save.Show ();
             ListView list = Field<ListView> (save, "listViewApp");
-            Assert.Equal (new[] { "com.x.run.com.x.run.Main|Run", "org.y.jump.org.y.jump.Start|Jump" },
+            Assert.Equal (new[] { "com.x.run.com.x.run.Main|Run", "org.y.jump.org.y.jump.Start|Jump", "game|Game" },
                 list.Items.Cast<ListViewItem> ().Select (item => item.Name + "|" + item.Text));
 
-            list.Items[1].Selected = true;
-            typeof (SaveCFG).GetMethod ("listViewApp_MouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke (save, new object[] { list, new MouseEventArgs (MouseButtons.Left, 1, 0, 0, 0) });
-            Assert.Equal ("org.y.jump.cfg", Field<TextBox> (save, "textBoxFileName").Text);
+            MethodInfo click = typeof (SaveCFG).GetMethod ("listViewApp_MouseClick", BindingFlags.Instance | BindingFlags.NonPublic);
+            foreach (int index in new[] { 1, 2 })
+            {
+                list.SelectedItems.Clear ();
+                list.Items[index].Selected = true;
+                click.Invoke (save, new object[] { list, new MouseEventArgs (MouseButtons.Left, 1, 0, 0, 0) });
+                // An app key with no dot suggests nothing, so the name stays.
+                Assert.Equal ("org.y.jump.cfg", Field<TextBox> (save, "textBoxFileName").Text);
+            }
         }
     }
 
