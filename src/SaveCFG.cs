@@ -62,11 +62,7 @@ namespace KeysTool
                 {
                     if (file.ShowDialog() == DialogResult.OK)
                     {
-                        try
-                        {
-                            KeyForm.pMainWin.Save (Path.Combine (file.SelectedPath, textBoxFileName.Text));
-                        }
-                        catch (Exception ex) { throw ex; }
+                        KeyForm.pMainWin.Save (Path.Combine (file.SelectedPath, textBoxFileName.Text));
                     }
                 }
                 finally { file.Dispose (); }
@@ -110,10 +106,9 @@ namespace KeysTool
                     int i = 0;
                     foreach (string app in arrApps)
                     {
-                        string strAppSplit = app;
                         // Each field is read as "key": value, so values must contain no ',' or
                         // ':'.
-                        string[] ary = strAppSplit.Split (',');
+                        string[] ary = app.Split (',');
                         foreach (var item in ary)
                         {
                             if (item.Split (':')[0] == "\"img\"")
@@ -143,7 +138,7 @@ namespace KeysTool
                         }
                     }
                 }
-                catch (Exception) { };
+                catch (Exception) { }
             }
         }
         /// <summary>
