@@ -76,10 +76,10 @@ namespace KeysTool
             // Rebuilds the list from the emulator's apps.json. The item key is the icon name
             // without extension, and the text is the app name.
             listViewApp.Items.Clear();
-            ImageList img = new ImageList ();
-            img.ImageSize = new Size (48, 48);
-            img.ColorDepth = ColorDepth.Depth32Bit;
-            listViewApp.LargeImageList = img;
+            ImageList imgList = new ImageList ();
+            imgList.ImageSize = new Size (48, 48);
+            imgList.ColorDepth = ColorDepth.Depth32Bit;
+            listViewApp.LargeImageList = imgList;
             string strApp = Path.Combine (GetDataPath (), "UserData", "Gadget", "apps.json");
             if (!File.Exists (strApp))
             {
@@ -108,8 +108,8 @@ namespace KeysTool
                     {
                         // Each field is read as "key": value, so values must contain no ',' or
                         // ':'.
-                        string[] ary = app.Split (',');
-                        foreach (var item in ary)
+                        string[] arrFields = app.Split (',');
+                        foreach (var item in arrFields)
                         {
                             if (item.Split (':')[0] == "\"img\"")
                             {
@@ -130,10 +130,10 @@ namespace KeysTool
                         {
                             if (!File.Exists (Path.Combine (GetDataPath (), "UserData", "Gadget", strImg)))
                                 continue;
-                            img.Images.Add (Image.FromFile (Path.Combine (GetDataPath (), "UserData", "Gadget", strImg)));
+                            imgList.Images.Add (Image.FromFile (Path.Combine (GetDataPath (), "UserData", "Gadget", strImg)));
                             listViewApp.Items.Add (strApkName, strName, i);
                             // i advances only when an icon is added, so it stays the item's index
-                            // in img.
+                            // in imgList.
                             i = i + 1;
                         }
                     }
@@ -169,39 +169,39 @@ namespace KeysTool
         public static string getSystem ()
         {
             // Without a compatibility manifest, later Windows versions also report 6.2 here.
-            Version _os = Environment.OSVersion.Version;
-            string strPath = "";
+            Version osVersion = Environment.OSVersion.Version;
+            string strSystem = "";
 
-            if (_os.Major == 5 && _os.Minor == 0)
+            if (osVersion.Major == 5 && osVersion.Minor == 0)
             {
-                strPath = "Windows 2000";
+                strSystem = "Windows 2000";
             }
-            else if (_os.Major == 5 && _os.Minor == 1)
+            else if (osVersion.Major == 5 && osVersion.Minor == 1)
             {
-                strPath = "Windows xp";
+                strSystem = "Windows xp";
             }
-            else if (_os.Major == 5 && _os.Minor == 2)
+            else if (osVersion.Major == 5 && osVersion.Minor == 2)
             {
-                strPath = "Windows 2003";
+                strSystem = "Windows 2003";
             }
-            else if (_os.Major == 6 && _os.Minor == 0)
+            else if (osVersion.Major == 6 && osVersion.Minor == 0)
             {
-                strPath = "Windows Vista";
+                strSystem = "Windows Vista";
             }
-            else if (_os.Major == 6 && _os.Minor == 1)
+            else if (osVersion.Major == 6 && osVersion.Minor == 1)
             {
-                strPath = "Windows 7";
+                strSystem = "Windows 7";
             }
-            else if (_os.Major == 6 && _os.Minor == 2)
+            else if (osVersion.Major == 6 && osVersion.Minor == 2)
             {
-                strPath = "Windows 8";
+                strSystem = "Windows 8";
             }
             else
             {
                 // Unknown versions return this message, which GetDataPath matches to no folder.
                 return "你的操作系统为：未知 不符合安装要求";
             }
-            return strPath;
+            return strSystem;
         }
 
         private void SaveCFG_Load ( object sender, EventArgs e )
