@@ -13,10 +13,10 @@ namespace KeysTool
     /// </summary>
     public class TiltWindows : Form
     {
-        private ComboBox comboBoxAngle2;
-        private ComboBox comboBoxAngle1;
-        private ComboBox comboBoxAngle3;
-        private ComboBox comboBoxAngle4;
+        private ComboBox comboBoxAngleRight;
+        private ComboBox comboBoxAngleLeft;
+        private ComboBox comboBoxAngleTop;
+        private ComboBox comboBoxAngleBottom;
         private ContextMenuStrip contextMenuStrip2;
         private ToolStripMenuItem 设置字母键ToolStripMenuItem;
         private ToolStripMenuItem aToolStripMenuItem;
@@ -85,11 +85,11 @@ namespace KeysTool
         /// The mapping relies on the Items list running from 0度 to 30度, so reordering the items
         /// changes the angle sent.
         /// </summary>
-        private void comboBoxAngle1_SelectedIndexChanged(object sender, EventArgs e)
+        private void comboBoxAngleLeft_SelectedIndexChanged(object sender, EventArgs e)
         {
             // There is no default branch. An index of -1 leaves x as it was, while y is still
             // cleared below.
-            switch (comboBoxAngle1.SelectedIndex)
+            switch (comboBoxAngleLeft.SelectedIndex)
             {
                 case 0:
                     x = 0;
@@ -126,9 +126,9 @@ namespace KeysTool
         /// <summary>
         /// Top combo: index i gives y = 5 * i. For example, index 6 gives y = 30, x = 0.
         /// </summary>
-        private void comboBoxAngle3_SelectedIndexChanged(object sender, EventArgs e)
+        private void comboBoxAngleTop_SelectedIndexChanged(object sender, EventArgs e)
         {
-            switch (comboBoxAngle3.SelectedIndex)
+            switch (comboBoxAngleTop.SelectedIndex)
             {
                 case 0:
                     y = 0;
@@ -160,9 +160,9 @@ namespace KeysTool
         /// <summary>
         /// Right combo: index i gives x = 5 * i. For example, index 2 gives x = 10, y = 0.
         /// </summary>
-        private void comboBoxAngle2_SelectedIndexChanged(object sender, EventArgs e)
+        private void comboBoxAngleRight_SelectedIndexChanged(object sender, EventArgs e)
         {
-            switch (comboBoxAngle2.SelectedIndex)
+            switch (comboBoxAngleRight.SelectedIndex)
             {
                 case 0:
                     x = 0;
@@ -194,9 +194,9 @@ namespace KeysTool
         /// <summary>
         /// Bottom combo: index i gives y = -5 * i. For example, index 4 gives y = -20, x = 0.
         /// </summary>
-        private void comboBoxAngle4_SelectedIndexChanged(object sender, EventArgs e)
+        private void comboBoxAngleBottom_SelectedIndexChanged(object sender, EventArgs e)
         {
-            switch (comboBoxAngle4.SelectedIndex)
+            switch (comboBoxAngleBottom.SelectedIndex)
             {
                 case 0:
                     y = 0;
@@ -232,10 +232,10 @@ namespace KeysTool
         private void TiltWindows_Load(object sender, EventArgs e)
         {
             bLoading = true;
-            comboBoxAngle1.SelectedIndex = 0;
-            comboBoxAngle2.SelectedIndex = 0;
-            comboBoxAngle3.SelectedIndex = 0;
-            comboBoxAngle4.SelectedIndex = 0;
+            comboBoxAngleLeft.SelectedIndex = 0;
+            comboBoxAngleRight.SelectedIndex = 0;
+            comboBoxAngleTop.SelectedIndex = 0;
+            comboBoxAngleBottom.SelectedIndex = 0;
             bLoading = false;
         }
 
@@ -485,7 +485,7 @@ namespace KeysTool
         private void InitializeComponent()
         {
             this.components = new Container();
-            this.comboBoxAngle2 = new ComboBox();
+            this.comboBoxAngleRight = new ComboBox();
             this.contextMenuStrip2 = new ContextMenuStrip(this.components);
             this.设置字母键ToolStripMenuItem = new ToolStripMenuItem();
             this.aToolStripMenuItem = new ToolStripMenuItem();
@@ -533,18 +533,18 @@ namespace KeysTool
             this.leftToolStripMenuItem = new ToolStripMenuItem();
             this.rightToolStripMenuItem = new ToolStripMenuItem();
             this.设置重力ToolStripMenuItem = new ToolStripMenuItem();
-            this.comboBoxAngle1 = new ComboBox();
-            this.comboBoxAngle3 = new ComboBox();
-            this.comboBoxAngle4 = new ComboBox();
+            this.comboBoxAngleLeft = new ComboBox();
+            this.comboBoxAngleTop = new ComboBox();
+            this.comboBoxAngleBottom = new ComboBox();
             this.contextMenuStrip2.SuspendLayout();
             this.SuspendLayout();
             // 
-            // comboBoxAngle2
+            // comboBoxAngleRight
             // 
-            this.comboBoxAngle2.ContextMenuStrip = this.contextMenuStrip2;
-            this.comboBoxAngle2.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.comboBoxAngle2.FormattingEnabled = true;
-            this.comboBoxAngle2.Items.AddRange(new object[] {
+            this.comboBoxAngleRight.ContextMenuStrip = this.contextMenuStrip2;
+            this.comboBoxAngleRight.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.comboBoxAngleRight.FormattingEnabled = true;
+            this.comboBoxAngleRight.Items.AddRange(new object[] {
             "0度",
             "5度",
             "10度",
@@ -552,11 +552,11 @@ namespace KeysTool
             "20度",
             "25度",
             "30度"});
-            this.comboBoxAngle2.Location = new Point(423, 287);
-            this.comboBoxAngle2.Name = "comboBoxAngle2";
-            this.comboBoxAngle2.Size = new Size(63, 20);
-            this.comboBoxAngle2.TabIndex = 0;
-            this.comboBoxAngle2.SelectedIndexChanged += new EventHandler(this.comboBoxAngle2_SelectedIndexChanged);
+            this.comboBoxAngleRight.Location = new Point(423, 287);
+            this.comboBoxAngleRight.Name = "comboBoxAngleRight";
+            this.comboBoxAngleRight.Size = new Size(63, 20);
+            this.comboBoxAngleRight.TabIndex = 0;
+            this.comboBoxAngleRight.SelectedIndexChanged += new EventHandler(this.comboBoxAngleRight_SelectedIndexChanged);
             // 
             // contextMenuStrip2
             // 
@@ -931,12 +931,12 @@ namespace KeysTool
             this.设置重力ToolStripMenuItem.Size = new Size(146, 22);
             this.设置重力ToolStripMenuItem.Text = "设置重力感应";
             // 
-            // comboBoxAngle1
+            // comboBoxAngleLeft
             // 
-            this.comboBoxAngle1.ContextMenuStrip = this.contextMenuStrip2;
-            this.comboBoxAngle1.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.comboBoxAngle1.FormattingEnabled = true;
-            this.comboBoxAngle1.Items.AddRange(new object[] {
+            this.comboBoxAngleLeft.ContextMenuStrip = this.contextMenuStrip2;
+            this.comboBoxAngleLeft.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.comboBoxAngleLeft.FormattingEnabled = true;
+            this.comboBoxAngleLeft.Items.AddRange(new object[] {
             "0度",
             "5度",
             "10度",
@@ -944,18 +944,18 @@ namespace KeysTool
             "20度",
             "25度",
             "30度"});
-            this.comboBoxAngle1.Location = new Point(12, 287);
-            this.comboBoxAngle1.Name = "comboBoxAngle1";
-            this.comboBoxAngle1.Size = new Size(63, 20);
-            this.comboBoxAngle1.TabIndex = 0;
-            this.comboBoxAngle1.SelectedIndexChanged += new EventHandler(this.comboBoxAngle1_SelectedIndexChanged);
+            this.comboBoxAngleLeft.Location = new Point(12, 287);
+            this.comboBoxAngleLeft.Name = "comboBoxAngleLeft";
+            this.comboBoxAngleLeft.Size = new Size(63, 20);
+            this.comboBoxAngleLeft.TabIndex = 0;
+            this.comboBoxAngleLeft.SelectedIndexChanged += new EventHandler(this.comboBoxAngleLeft_SelectedIndexChanged);
             // 
-            // comboBoxAngle3
+            // comboBoxAngleTop
             // 
-            this.comboBoxAngle3.ContextMenuStrip = this.contextMenuStrip2;
-            this.comboBoxAngle3.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.comboBoxAngle3.FormattingEnabled = true;
-            this.comboBoxAngle3.Items.AddRange(new object[] {
+            this.comboBoxAngleTop.ContextMenuStrip = this.contextMenuStrip2;
+            this.comboBoxAngleTop.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.comboBoxAngleTop.FormattingEnabled = true;
+            this.comboBoxAngleTop.Items.AddRange(new object[] {
             "0度",
             "5度",
             "10度",
@@ -963,19 +963,19 @@ namespace KeysTool
             "20度",
             "25度",
             "30度"});
-            this.comboBoxAngle3.Location = new Point(220, 35);
-            this.comboBoxAngle3.MaxLength = 2;
-            this.comboBoxAngle3.Name = "comboBoxAngle3";
-            this.comboBoxAngle3.Size = new Size(63, 20);
-            this.comboBoxAngle3.TabIndex = 0;
-            this.comboBoxAngle3.SelectedIndexChanged += new EventHandler(this.comboBoxAngle3_SelectedIndexChanged);
+            this.comboBoxAngleTop.Location = new Point(220, 35);
+            this.comboBoxAngleTop.MaxLength = 2;
+            this.comboBoxAngleTop.Name = "comboBoxAngleTop";
+            this.comboBoxAngleTop.Size = new Size(63, 20);
+            this.comboBoxAngleTop.TabIndex = 0;
+            this.comboBoxAngleTop.SelectedIndexChanged += new EventHandler(this.comboBoxAngleTop_SelectedIndexChanged);
             // 
-            // comboBoxAngle4
+            // comboBoxAngleBottom
             // 
-            this.comboBoxAngle4.ContextMenuStrip = this.contextMenuStrip2;
-            this.comboBoxAngle4.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.comboBoxAngle4.FormattingEnabled = true;
-            this.comboBoxAngle4.Items.AddRange(new object[] {
+            this.comboBoxAngleBottom.ContextMenuStrip = this.contextMenuStrip2;
+            this.comboBoxAngleBottom.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.comboBoxAngleBottom.FormattingEnabled = true;
+            this.comboBoxAngleBottom.Items.AddRange(new object[] {
             "0度",
             "5度",
             "10度",
@@ -983,11 +983,11 @@ namespace KeysTool
             "20度",
             "25度",
             "30度"});
-            this.comboBoxAngle4.Location = new Point(220, 503);
-            this.comboBoxAngle4.Name = "comboBoxAngle4";
-            this.comboBoxAngle4.Size = new Size(63, 20);
-            this.comboBoxAngle4.TabIndex = 0;
-            this.comboBoxAngle4.SelectedIndexChanged += new EventHandler(this.comboBoxAngle4_SelectedIndexChanged);
+            this.comboBoxAngleBottom.Location = new Point(220, 503);
+            this.comboBoxAngleBottom.Name = "comboBoxAngleBottom";
+            this.comboBoxAngleBottom.Size = new Size(63, 20);
+            this.comboBoxAngleBottom.TabIndex = 0;
+            this.comboBoxAngleBottom.SelectedIndexChanged += new EventHandler(this.comboBoxAngleBottom_SelectedIndexChanged);
             // 
             // TiltWindows
             // 
@@ -996,10 +996,10 @@ namespace KeysTool
             this.BackgroundImage = global::KeysTool.Properties.Resources.TiltBg;
             this.BackgroundImageLayout = ImageLayout.None;
             this.ClientSize = new Size(498, 529);
-            this.Controls.Add(this.comboBoxAngle4);
-            this.Controls.Add(this.comboBoxAngle3);
-            this.Controls.Add(this.comboBoxAngle1);
-            this.Controls.Add(this.comboBoxAngle2);
+            this.Controls.Add(this.comboBoxAngleBottom);
+            this.Controls.Add(this.comboBoxAngleTop);
+            this.Controls.Add(this.comboBoxAngleLeft);
+            this.Controls.Add(this.comboBoxAngleRight);
             this.DoubleBuffered = true;
             this.Name = "TiltWindows";
             this.ShowIcon = false;

@@ -63,13 +63,13 @@ public class JobTests : IDisposable
             WithDialog<TiltWindows> (main, "buTilt", tilt =>
             {
                 menuOnLoad = Field<ContextMenuStrip> (tilt, "contextMenuStrip2").Visible;
-                Field<ComboBox> (tilt, "comboBoxAngle1").SelectedIndex = 3;
+                Field<ComboBox> (tilt, "comboBoxAngleLeft").SelectedIndex = 3;
                 Field<ToolStripMenuItem> (tilt, "aToolStripMenuItem").PerformClick ();
-                Field<ComboBox> (tilt, "comboBoxAngle3").SelectedIndex = 6;
+                Field<ComboBox> (tilt, "comboBoxAngleTop").SelectedIndex = 6;
                 Field<ToolStripMenuItem> (tilt, "upToolStripMenuItem").PerformClick ();
-                Field<ComboBox> (tilt, "comboBoxAngle2").SelectedIndex = 2;
+                Field<ComboBox> (tilt, "comboBoxAngleRight").SelectedIndex = 2;
                 Field<ToolStripMenuItem> (tilt, "toolStripMenuItem11").PerformClick ();
-                Field<ComboBox> (tilt, "comboBoxAngle4").SelectedIndex = 4;
+                Field<ComboBox> (tilt, "comboBoxAngleBottom").SelectedIndex = 4;
                 Field<ToolStripMenuItem> (tilt, "enterToolStripMenuItem").PerformClick ();
             });
             Assert.False (menuOnLoad);
